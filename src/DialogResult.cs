@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.Helper
+{
+    public enum DialogResult
+    {
+        None,
+        OptionDontSave
+    }
+}
