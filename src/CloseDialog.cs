@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using System.Windows.Threading;
 using DeepL.ViewModels.Close;
 using DeepL.ViewModels.Helper;
 
